@@ -1,0 +1,9 @@
+// Stand-in for the stock save control of an ERP add-on (outside code): it saves nothing.
+using DBAccess.EAI;
+
+namespace junctionSample
+{
+    public class ClsSTKSaveDBControl : ISTKSaveDBInterface
+    {
+    }
+}
