@@ -18,15 +18,16 @@ namespace BRATENO.Tests
         }
 
         [Fact]
-        public void MissingAddOnGivesNullAndLogsTheParameterFormFailure()
+        public void MissingAddOnGivesNullAndLogsEachFailure()
         {
             ClsGlobal.defaultUsedSoftware = "NoSuchSoftware";
             int before = Log.Lines().Length;
             Assert.Null(DataAccess.CreateParameterDB());
             Assert.Null(DataAccess.CreateSTKSaveDBInterface());
             string[] lines = Log.Lines();
-            Assert.Equal(before + 1, lines.Length);
+            Assert.Equal(before + 2, lines.Length);
             Assert.Contains("junctionNoSuchSoftware", lines[before]);
+            Assert.Contains("junctionNoSuchSoftware", lines[before + 1]);
         }
     }
 }

@@ -42,9 +42,10 @@ namespace DBAccess.EAI
 				System.Reflection.Assembly assembly = System.Reflection.Assembly.Load( pathPre + ClsGlobal.defaultUsedSoftware );
 				return (ISTKSaveDBInterface)assembly.CreateInstance( assemblyTypeName );			
 			}
-			catch
+			catch (System.Exception error)
 			{
-				// Any failure, including a failed cast, yields null and is not logged.
+				// Any failure, including a failed cast, is logged and yields null.
+				Boundary.EAI.ClsFormInfo.LogError(error);
 				return null;
 			}
 		}
