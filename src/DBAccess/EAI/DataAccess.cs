@@ -8,7 +8,7 @@ namespace DBAccess.EAI
 	public sealed class DataAccess
 	{
 		#region Private Constants
-		private DataAccess()		//ç¦æ­¢ç±» è¢«åˆ›å»º
+		private DataAccess()		//禁止类 被创建
 		{}
 
 		private static string pathPre="junction";
